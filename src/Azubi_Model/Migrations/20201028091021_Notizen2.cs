@@ -1,0 +1,1357 @@
+using System;
+using Azubi_Model;
+using Microsoft.EntityFrameworkCore;
+using Microsoft.EntityFrameworkCore.Infrastructure;
+using Microsoft.EntityFrameworkCore.Metadata;
+using Microsoft.EntityFrameworkCore.Migrations;
+
+namespace Azubi_Model.Migrations
+{
+    [DbContext(typeof(AzubisContext))]
+    [Migration("20201028091021_Notizen2")]
+    public class Notizen2 : Migration
+    {
+        protected override void Up(MigrationBuilder migrationBuilder)
+        {
+            migrationBuilder.DropForeignKey(
+                name: "FK_Azubis_GesucheStatus",
+                table: "Azubis");
+
+            migrationBuilder.DropTable(
+                name: "GesucheStatus");
+
+            migrationBuilder.DropIndex(
+                name: "IX_Azubis_GesuchStatus",
+                table: "Azubis");
+
+            migrationBuilder.InsertData(
+                table: "Notification",
+                columns: new[] { "NotificationId", "Aktiv", "MailBody", "MailSubject", "Name", "QueryString" },
+                values: new object[] { 1, true, "", "", "Freigabe Azubi", "" });
+
+            migrationBuilder.InsertData(
+                table: "Notification",
+                columns: new[] { "NotificationId", "Aktiv", "MailBody", "MailSubject", "Name", "QueryString" },
+                values: new object[] { 2, true, "", "", "Eintrittstermin überschritten", "" });
+
+            migrationBuilder.InsertData(
+                table: "Notification",
+                columns: new[] { "NotificationId", "Aktiv", "MailBody", "MailSubject", "Name", "QueryString" },
+                values: new object[] { 3, true, "", "", "Zuordnung Bildungspartner", "" });
+        }
+
+        protected override void Down(MigrationBuilder migrationBuilder)
+        {
+            migrationBuilder.DeleteData(
+                table: "Notification",
+                keyColumn: "NotificationId",
+                keyValue: 1);
+
+            migrationBuilder.DeleteData(
+                table: "Notification",
+                keyColumn: "NotificationId",
+                keyValue: 2);
+
+            migrationBuilder.DeleteData(
+                table: "Notification",
+                keyColumn: "NotificationId",
+                keyValue: 3);
+
+            migrationBuilder.CreateTable(
+                name: "GesucheStatus",
+                columns: table => new
+                {
+                    idGesuchStatus = table.Column<int>(type: "int", nullable: false)
+                        .Annotation("SqlServer:Identity", "1, 1"),
+                    Status = table.Column<string>(type: "varchar(200)", unicode: false, maxLength: 200, nullable: false)
+                },
+                constraints: table =>
+                {
+                    table.PrimaryKey("PK_GesucheStatus", x => x.idGesuchStatus);
+                });
+
+            migrationBuilder.CreateIndex(
+                name: "IX_Azubis_GesuchStatus",
+                table: "Azubis",
+                column: "GesuchStatus");
+
+            migrationBuilder.AddForeignKey(
+                name: "FK_Azubis_GesucheStatus",
+                table: "Azubis",
+                column: "GesuchStatus",
+                principalTable: "GesucheStatus",
+                principalColumn: "idGesuchStatus",
+                onDelete: ReferentialAction.Restrict,
+                onUpdate: ReferentialAction.NoAction);
+        }
+
+        protected override void BuildTargetModel(ModelBuilder modelBuilder)
+        {
+#pragma warning disable 612, 618
+            modelBuilder.UseIdentityColumns()
+                .HasAnnotation("Relational:MaxIdentifierLength", 128)
+                .HasAnnotation("ProductVersion", "5.0.0-rc.2.20475.6");
+
+            modelBuilder.Entity("Azubi_Model.Anrede", b =>
+                {
+                    b.Property<int>("AnredeID")
+                        .ValueGeneratedOnAdd()
+                        .UseIdentityColumn()
+                        .HasColumnType("int");
+
+                    b.Property<string>("Anrede1")
+                        .HasMaxLength(20)
+                        .HasColumnType("nvarchar(20)")
+                        .HasColumnName("Anrede");
+
+                    b.HasKey("AnredeID");
+
+                    b.HasIndex(new[] { "AnredeID" }, "AnredeID")
+                        .IsUnique();
+
+                    b.ToTable("Anrede");
+
+                    b.HasData(
+                        new
+                        {
+                            AnredeID = 1,
+                            Anrede1 = "Frau"
+                        },
+                        new
+                        {
+                            AnredeID = 2,
+                            Anrede1 = "Herr"
+                        },
+                        new
+                        {
+                            AnredeID = 3,
+                            Anrede1 = "Divers"
+                        });
+                });
+
+            modelBuilder.Entity("Azubi_Model.AusbildungDetails", b =>
+                {
+                    b.Property<int>("AusbID")
+                        .ValueGeneratedOnAdd()
+                        .UseIdentityColumn()
+                        .HasColumnType("int");
+
+                    b.Property<int?>("AusbArt")
+                        .IsRequired()
+                        .HasColumnType("int");
+
+                    b.Property<string>("AusbText")
+                        .HasColumnType("nvarchar(max)");
+
+                    b.Property<DateTime?>("Bis")
+                        .HasColumnType("datetime2");
+
+                    b.Property<int?>("GesuchID")
+                        .HasColumnType("int");
+
+                    b.Property<DateTime?>("Von")
+                        .IsRequired()
+                        .HasColumnType("datetime2");
+
+                    b.HasKey("AusbID")
+                        .IsClustered(false)
+                        .HasName("aaaaaAusbildungDet_PK");
+
+                    b.HasIndex("AusbArt");
+
+                    b.HasIndex(new[] { "GesuchID" }, "GesuchID");
+
+                    b.ToTable("AusbildungDetails");
+                });
+
+            modelBuilder.Entity("Azubi_Model.Ausbildungsart", b =>
+                {
+                    b.Property<int>("AusbID")
+                        .ValueGeneratedOnAdd()
+                        .UseIdentityColumn()
+                        .HasColumnType("int");
+
+                    b.Property<string>("Ausbildung")
+                        .HasMaxLength(255)
+                        .HasColumnType("nvarchar(255)");
+
+                    b.HasKey("AusbID")
+                        .IsClustered(false)
+                        .HasName("aaaaaAusbildungsart_PK");
+
+                    b.ToTable("Ausbildungsart");
+
+                    b.HasData(
+                        new
+                        {
+                            AusbID = 1,
+                            Ausbildung = "Berufslehre"
+                        },
+                        new
+                        {
+                            AusbID = 2,
+                            Ausbildung = "Berufsfachschule"
+                        },
+                        new
+                        {
+                            AusbID = 3,
+                            Ausbildung = "Handelsschule"
+                        },
+                        new
+                        {
+                            AusbID = 4,
+                            Ausbildung = "Hauptschule"
+                        },
+                        new
+                        {
+                            AusbID = 5,
+                            Ausbildung = "Mittlere Reife"
+                        },
+                        new
+                        {
+                            AusbID = 6,
+                            Ausbildung = "Abitur"
+                        },
+                        new
+                        {
+                            AusbID = 7,
+                            Ausbildung = "Fachabitur"
+                        },
+                        new
+                        {
+                            AusbID = 8,
+                            Ausbildung = "Realschule"
+                        },
+                        new
+                        {
+                            AusbID = 9,
+                            Ausbildung = "Sonstiges"
+                        },
+                        new
+                        {
+                            AusbID = 10,
+                            Ausbildung = "Berufsausbildung"
+                        },
+                        new
+                        {
+                            AusbID = 11,
+                            Ausbildung = "Fernstudium"
+                        },
+                        new
+                        {
+                            AusbID = 12,
+                            Ausbildung = "Weiterbildung"
+                        });
+                });
+
+            modelBuilder.Entity("Azubi_Model.Azubis", b =>
+                {
+                    b.Property<int>("GesuchID")
+                        .ValueGeneratedOnAdd()
+                        .UseIdentityColumn()
+                        .HasColumnType("int");
+
+                    b.Property<bool?>("AGB")
+                        .HasColumnType("bit");
+
+                    b.Property<DateTime?>("AenderungsDatum")
+                        .HasColumnType("datetime");
+
+                    b.Property<bool?>("Aktiv")
+                        .HasColumnType("bit");
+
+                    b.Property<DateTime?>("AnlageDatum")
+                        .HasColumnType("datetime");
+
+                    b.Property<int?>("Anrede")
+                        .HasColumnType("int");
+
+                    b.Property<bool?>("Ausbildungsbetrieb")
+                        .HasColumnType("bit");
+
+                    b.Property<string>("Bemerkung")
+                        .HasColumnType("nvarchar(max)");
+
+                    b.Property<string>("Benutzername")
+                        .HasMaxLength(100)
+                        .HasColumnType("nvarchar(100)");
+
+                    b.Property<string>("Berufsbezeichnung")
+                        .HasMaxLength(500)
+                        .HasColumnType("nvarchar(500)");
+
+                    b.Property<string>("Beschreibung")
+                        .HasMaxLength(100)
+                        .HasColumnType("nvarchar(100)");
+
+                    b.Property<Guid?>("Bestaetigung")
+                        .HasColumnType("uniqueidentifier");
+
+                    b.Property<string>("ContentType")
+                        .HasColumnType("nvarchar(max)");
+
+                    b.Property<bool?>("Deutschlandweit")
+                        .HasColumnType("bit");
+
+                    b.Property<bool?>("DoubleOptIn")
+                        .HasColumnType("bit");
+
+                    b.Property<DateTime?>("DoubleOptInDatum")
+                        .HasColumnType("datetime2");
+
+                    b.Property<DateTime?>("DoubleOptInVersandDatum")
+                        .HasColumnType("datetime2");
+
+                    b.Property<string>("EMail")
+                        .IsRequired()
+                        .HasMaxLength(120)
+                        .HasColumnType("nvarchar(120)");
+
+                    b.Property<DateTime?>("Einlogdatum")
+                        .HasColumnType("datetime");
+
+                    b.Property<DateTime?>("Eintrittstermin")
+                        .IsRequired()
+                        .HasColumnType("datetime");
+
+                    b.Property<bool?>("Europaweit")
+                        .HasColumnType("bit");
+
+                    b.Property<string>("FileName")
+                        .HasColumnType("nvarchar(max)");
+
+                    b.Property<bool?>("Freigegeben")
+                        .HasColumnType("bit");
+
+                    b.Property<DateTime?>("GebDat")
+                        .IsRequired()
+                        .HasColumnType("datetime2");
+
+                    b.Property<int?>("GesuchStatus")
+                        .HasColumnType("int");
+
+                    b.Property<string>("Kennwort")
+                        .HasMaxLength(100)
+                        .HasColumnType("nvarchar(100)");
+
+                    b.Property<int?>("LandID")
+                        .HasColumnType("int");
+
+                    b.Property<DateTime?>("LastLogin")
+                        .HasColumnType("datetime");
+
+                    b.Property<string>("Mobilnummer")
+                        .HasMaxLength(100)
+                        .HasColumnType("nvarchar(100)");
+
+                    b.Property<string>("Nachname")
+                        .IsRequired()
+                        .HasMaxLength(100)
+                        .HasColumnType("nvarchar(100)");
+
+                    b.Property<string>("Ort")
+                        .HasMaxLength(100)
+                        .HasColumnType("nvarchar(100)");
+
+                    b.Property<string>("PLZ")
+                        .HasMaxLength(20)
+                        .HasColumnType("nvarchar(20)");
+
+                    b.Property<DateTime?>("PasswordExpireDate")
+                        .HasColumnType("datetime");
+
+                    b.Property<Guid?>("PasswordResetToken")
+                        .HasColumnType("uniqueidentifier");
+
+                    b.Property<bool?>("Profilaktiv")
+                        .HasColumnType("bit");
+
+                    b.Property<string>("Strasse")
+                        .HasMaxLength(100)
+                        .HasColumnType("nvarchar(100)");
+
+                    b.Property<string>("Telefonnummer")
+                        .HasMaxLength(100)
+                        .HasColumnType("nvarchar(100)");
+
+                    b.Property<string>("Titel")
+                        .HasMaxLength(500)
+                        .HasColumnType("nvarchar(500)");
+
+                    b.Property<string>("UserPassword")
+                        .HasMaxLength(255)
+                        .HasColumnType("nvarchar(255)");
+
+                    b.Property<string>("Vorname")
+                        .IsRequired()
+                        .HasMaxLength(100)
+                        .HasColumnType("nvarchar(100)");
+
+                    b.Property<bool?>("Weltweit")
+                        .HasColumnType("bit");
+
+                    b.Property<byte[]>("bild")
+                        .HasColumnType("image");
+
+                    b.HasKey("GesuchID")
+                        .IsClustered(false)
+                        .HasName("Azubis_PK");
+
+                    b.HasIndex("Anrede");
+
+                    b.HasIndex(new[] { "GesuchID" }, "GesuchID");
+
+                    b.HasIndex("LandID");
+
+                    b.ToTable("Azubis");
+                });
+
+            modelBuilder.Entity("Azubi_Model.AzubisNotifications", b =>
+                {
+                    b.Property<int>("IdAzubisNotifications")
+                        .ValueGeneratedOnAdd()
+                        .UseIdentityColumn()
+                        .HasColumnType("int");
+
+                    b.Property<DateTime>("Datum")
+                        .HasColumnType("datetime2");
+
+                    b.Property<int>("IdAzubi")
+                        .HasColumnType("int");
+
+                    b.Property<int>("IdNotification")
+                        .HasColumnType("int");
+
+                    b.HasKey("IdAzubisNotifications");
+
+                    b.HasIndex("IdAzubi");
+
+                    b.HasIndex("IdNotification");
+
+                    b.ToTable("AzubisNotifications");
+                });
+
+            modelBuilder.Entity("Azubi_Model.AzubisNotizen", b =>
+                {
+                    b.Property<int>("AzubisNotizID")
+                        .ValueGeneratedOnAdd()
+                        .UseIdentityColumn()
+                        .HasColumnType("int");
+
+                    b.Property<int?>("AzubisID")
+                        .HasColumnType("int");
+
+                    b.Property<DateTime?>("EintragsDatum")
+                        .HasColumnType("datetime");
+
+                    b.Property<string>("Nachricht")
+                        .IsRequired()
+                        .HasColumnType("nvarchar(max)");
+
+                    b.Property<string>("Username")
+                        .HasMaxLength(255)
+                        .HasColumnType("nvarchar(255)");
+
+                    b.HasKey("AzubisNotizID");
+
+                    b.HasIndex("AzubisID");
+
+                    b.ToTable("AzubisNotizen");
+                });
+
+            modelBuilder.Entity("Azubi_Model.BerufDet", b =>
+                {
+                    b.Property<int>("BerufID")
+                        .ValueGeneratedOnAdd()
+                        .UseIdentityColumn()
+                        .HasColumnType("int");
+
+                    b.Property<string>("BerufBranche")
+                        .HasMaxLength(255)
+                        .HasColumnType("nvarchar(255)");
+
+                    b.Property<string>("BerufTaetigkeit")
+                        .IsRequired()
+                        .HasMaxLength(255)
+                        .HasColumnType("nvarchar(255)");
+
+                    b.Property<int?>("GesuchID")
+                        .HasColumnType("int");
+
+                    b.Property<int?>("Jobart")
+                        .IsRequired()
+                        .HasColumnType("int");
+
+                    b.Property<DateTime?>("bis")
+                        .HasColumnType("datetime");
+
+                    b.Property<DateTime?>("von")
+                        .IsRequired()
+                        .HasColumnType("datetime");
+
+                    b.HasKey("BerufID")
+                        .IsClustered(false)
+                        .HasName("aaaaaBerufDet_PK");
+
+                    b.HasIndex(new[] { "BerufID" }, "BerufID");
+
+                    b.HasIndex(new[] { "GesuchID" }, "GesuchID");
+
+                    b.HasIndex("Jobart");
+
+                    b.ToTable("BerufDet");
+                });
+
+            modelBuilder.Entity("Azubi_Model.Bildungspartner_Azubis", b =>
+                {
+                    b.Property<int>("idBildungspartnerAzubis")
+                        .ValueGeneratedOnAdd()
+                        .UseIdentityColumn()
+                        .HasColumnType("int");
+
+                    b.Property<int>("BildungspartnerID")
+                        .HasColumnType("int");
+
+                    b.Property<DateTime>("Datum")
+                        .HasColumnType("datetime");
+
+                    b.Property<bool>("Freigabe")
+                        .HasColumnType("bit");
+
+                    b.Property<int>("JobgesuchID")
+                        .HasColumnType("int");
+
+                    b.Property<int>("Ranking")
+                        .HasColumnType("int");
+
+                    b.HasKey("idBildungspartnerAzubis");
+
+                    b.HasIndex("JobgesuchID");
+
+                    b.ToTable("Bildungspartner_Azubis");
+                });
+
+            modelBuilder.Entity("Azubi_Model.Jobart", b =>
+                {
+                    b.Property<int>("JobartID")
+                        .ValueGeneratedOnAdd()
+                        .UseIdentityColumn()
+                        .HasColumnType("int");
+
+                    b.Property<bool?>("Aktiv")
+                        .HasColumnType("bit");
+
+                    b.Property<string>("Jobart1")
+                        .HasMaxLength(255)
+                        .HasColumnType("nvarchar(255)")
+                        .HasColumnName("Jobart");
+
+                    b.Property<int?>("Ranking")
+                        .HasColumnType("int");
+
+                    b.HasKey("JobartID")
+                        .IsClustered(false)
+                        .HasName("Jobart_PK");
+
+                    b.HasIndex(new[] { "Jobart1" }, "JobartJobart");
+
+                    b.HasIndex(new[] { "JobartID" }, "JobartID");
+
+                    b.ToTable("Jobart");
+
+                    b.HasData(
+                        new
+                        {
+                            JobartID = 1,
+                            Aktiv = true,
+                            Jobart1 = "Vollzeit",
+                            Ranking = 1
+                        },
+                        new
+                        {
+                            JobartID = 2,
+                            Aktiv = true,
+                            Jobart1 = "Teilzeit",
+                            Ranking = 2
+                        },
+                        new
+                        {
+                            JobartID = 3,
+                            Aktiv = true,
+                            Jobart1 = "Trainee & Praktikum",
+                            Ranking = 3
+                        },
+                        new
+                        {
+                            JobartID = 4,
+                            Aktiv = true,
+                            Jobart1 = "MiniJob",
+                            Ranking = 4
+                        });
+                });
+
+            modelBuilder.Entity("Azubi_Model.JobartDet", b =>
+                {
+                    b.Property<int>("DetID")
+                        .ValueGeneratedOnAdd()
+                        .UseIdentityColumn()
+                        .HasColumnType("int");
+
+                    b.Property<int?>("GesuchID")
+                        .HasColumnType("int");
+
+                    b.Property<int?>("JobartID")
+                        .HasColumnType("int");
+
+                    b.HasKey("DetID")
+                        .IsClustered(false)
+                        .HasName("JobartDet_PK");
+
+                    b.HasIndex(new[] { "DetID" }, "DetID");
+
+                    b.HasIndex(new[] { "GesuchID" }, "GesuchID");
+
+                    b.HasIndex(new[] { "JobartID" }, "JobartID");
+
+                    b.ToTable("JobartDet");
+                });
+
+            modelBuilder.Entity("Azubi_Model.Jobbereich", b =>
+                {
+                    b.Property<int>("BereichID")
+                        .ValueGeneratedOnAdd()
+                        .UseIdentityColumn()
+                        .HasColumnType("int");
+
+                    b.Property<bool?>("Aktiv")
+                        .HasColumnType("bit");
+
+                    b.Property<string>("Bereichname")
+                        .HasMaxLength(255)
+                        .HasColumnType("nvarchar(255)");
+
+                    b.Property<int?>("id")
+                        .ValueGeneratedOnAdd()
+                        .HasColumnType("int")
+                        .HasDefaultValueSql("((0))");
+
+                    b.HasKey("BereichID")
+                        .IsClustered(false)
+                        .HasName("aaaaaJobbereich_PK");
+
+                    b.HasIndex(new[] { "BereichID" }, "BereichID");
+
+                    b.ToTable("Jobbereich");
+
+                    b.HasData(
+                        new
+                        {
+                            BereichID = 1,
+                            Aktiv = true,
+                            Bereichname = "Fitness, Health & Wellness"
+                        });
+                });
+
+            modelBuilder.Entity("Azubi_Model.JobbereichDetails", b =>
+                {
+                    b.Property<int>("DetID")
+                        .ValueGeneratedOnAdd()
+                        .UseIdentityColumn()
+                        .HasColumnType("int");
+
+                    b.Property<int?>("BereichID")
+                        .HasColumnType("int");
+
+                    b.Property<int?>("GesuchID")
+                        .HasColumnType("int");
+
+                    b.Property<string>("Jobbereichdet")
+                        .HasMaxLength(255)
+                        .HasColumnType("nvarchar(255)");
+
+                    b.HasKey("DetID")
+                        .IsClustered(false)
+                        .HasName("aaaaaJobbereichDet_PK");
+
+                    b.HasIndex(new[] { "BereichID" }, "StudgangID");
+
+                    b.HasIndex(new[] { "DetID" }, "DetID");
+
+                    b.HasIndex(new[] { "GesuchID" }, "GesuchID");
+
+                    b.ToTable("JobbereichDetails");
+                });
+
+            modelBuilder.Entity("Azubi_Model.Land", b =>
+                {
+                    b.Property<int>("LandID")
+                        .ValueGeneratedOnAdd()
+                        .UseIdentityColumn()
+                        .HasColumnType("int");
+
+                    b.Property<bool?>("Aktiv")
+                        .HasColumnType("bit");
+
+                    b.Property<string>("Name")
+                        .HasMaxLength(255)
+                        .HasColumnType("nvarchar(255)");
+
+                    b.Property<int?>("Ranking")
+                        .HasColumnType("int");
+
+                    b.Property<bool?>("isEurope")
+                        .HasColumnType("bit");
+
+                    b.HasKey("LandID");
+
+                    b.ToTable("Land");
+                });
+
+            modelBuilder.Entity("Azubi_Model.Notification", b =>
+                {
+                    b.Property<int>("NotificationId")
+                        .ValueGeneratedOnAdd()
+                        .UseIdentityColumn()
+                        .HasColumnType("int");
+
+                    b.Property<bool>("Aktiv")
+                        .HasColumnType("bit");
+
+                    b.Property<string>("MailBody")
+                        .IsRequired()
+                        .HasColumnType("nvarchar(max)");
+
+                    b.Property<string>("MailSubject")
+                        .IsRequired()
+                        .HasColumnType("nvarchar(max)");
+
+                    b.Property<string>("Name")
+                        .IsRequired()
+                        .HasColumnType("nvarchar(max)");
+
+                    b.Property<string>("QueryString")
+                        .IsRequired()
+                        .HasColumnType("nvarchar(max)");
+
+                    b.HasKey("NotificationId")
+                        .IsClustered(false)
+                        .HasName("NotificationId_PK");
+
+                    b.ToTable("Notification");
+
+                    b.HasData(
+                        new
+                        {
+                            NotificationId = 1,
+                            Aktiv = true,
+                            MailBody = "",
+                            MailSubject = "",
+                            Name = "Freigabe Azubi",
+                            QueryString = ""
+                        },
+                        new
+                        {
+                            NotificationId = 2,
+                            Aktiv = true,
+                            MailBody = "",
+                            MailSubject = "",
+                            Name = "Eintrittstermin überschritten",
+                            QueryString = ""
+                        },
+                        new
+                        {
+                            NotificationId = 3,
+                            Aktiv = true,
+                            MailBody = "",
+                            MailSubject = "",
+                            Name = "Zuordnung Bildungspartner",
+                            QueryString = ""
+                        });
+                });
+
+            modelBuilder.Entity("Azubi_Model.PLZGebiet", b =>
+                {
+                    b.Property<int>("PLZID")
+                        .ValueGeneratedOnAdd()
+                        .UseIdentityColumn()
+                        .HasColumnType("int");
+
+                    b.Property<string>("PLZGebiet1")
+                        .HasMaxLength(50)
+                        .HasColumnType("nvarchar(50)")
+                        .HasColumnName("PLZGebiet");
+
+                    b.Property<int?>("Ranking")
+                        .ValueGeneratedOnAdd()
+                        .HasColumnType("int")
+                        .HasDefaultValueSql("((1))");
+
+                    b.HasKey("PLZID")
+                        .IsClustered(false)
+                        .HasName("aaaaaPLZGebiet_PK");
+
+                    b.HasIndex(new[] { "PLZID" }, "PLZID");
+
+                    b.ToTable("PLZGebiet");
+
+                    b.HasData(
+                        new
+                        {
+                            PLZID = 1,
+                            PLZGebiet1 = "0",
+                            Ranking = 1
+                        },
+                        new
+                        {
+                            PLZID = 2,
+                            PLZGebiet1 = "1",
+                            Ranking = 2
+                        },
+                        new
+                        {
+                            PLZID = 3,
+                            PLZGebiet1 = "2",
+                            Ranking = 3
+                        },
+                        new
+                        {
+                            PLZID = 4,
+                            PLZGebiet1 = "3",
+                            Ranking = 4
+                        },
+                        new
+                        {
+                            PLZID = 5,
+                            PLZGebiet1 = "4",
+                            Ranking = 5
+                        },
+                        new
+                        {
+                            PLZID = 6,
+                            PLZGebiet1 = "5",
+                            Ranking = 6
+                        },
+                        new
+                        {
+                            PLZID = 7,
+                            PLZGebiet1 = "6",
+                            Ranking = 7
+                        },
+                        new
+                        {
+                            PLZID = 8,
+                            PLZGebiet1 = "7",
+                            Ranking = 8
+                        },
+                        new
+                        {
+                            PLZID = 9,
+                            PLZGebiet1 = "8",
+                            Ranking = 9
+                        },
+                        new
+                        {
+                            PLZID = 10,
+                            PLZGebiet1 = "9",
+                            Ranking = 10
+                        });
+                });
+
+            modelBuilder.Entity("Azubi_Model.PLZGebietDet", b =>
+                {
+                    b.Property<int>("DetID")
+                        .ValueGeneratedOnAdd()
+                        .UseIdentityColumn()
+                        .HasColumnType("int");
+
+                    b.Property<int?>("GesuchID")
+                        .HasColumnType("int");
+
+                    b.Property<string>("PLZGebietDet1")
+                        .HasMaxLength(255)
+                        .HasColumnType("nvarchar(255)")
+                        .HasColumnName("PLZGebietDet");
+
+                    b.Property<int?>("PLZGebietID")
+                        .IsRequired()
+                        .HasColumnType("int");
+
+                    b.HasKey("DetID")
+                        .IsClustered(false)
+                        .HasName("aaaaaPLZGebietDet_PK");
+
+                    b.HasIndex(new[] { "DetID" }, "DetID");
+
+                    b.HasIndex(new[] { "GesuchID" }, "GesuchID");
+
+                    b.HasIndex(new[] { "PLZGebietID" }, "PLZGebietID");
+
+                    b.ToTable("PLZGebietDet");
+                });
+
+            modelBuilder.Entity("Azubi_Model.Taetigkeit", b =>
+                {
+                    b.Property<int>("TaetigkeitID")
+                        .ValueGeneratedOnAdd()
+                        .UseIdentityColumn()
+                        .HasColumnType("int");
+
+                    b.Property<bool?>("Aktiv")
+                        .HasColumnType("bit");
+
+                    b.Property<int?>("BereichID")
+                        .HasColumnType("int");
+
+                    b.Property<string>("Bezeichnung")
+                        .HasMaxLength(255)
+                        .HasColumnType("nvarchar(255)");
+
+                    b.Property<int?>("Ranking")
+                        .HasColumnType("int");
+
+                    b.HasKey("TaetigkeitID");
+
+                    b.HasIndex("BereichID");
+
+                    b.ToTable("Taetigkeit");
+
+                    b.HasData(
+                        new
+                        {
+                            TaetigkeitID = 1,
+                            Aktiv = true,
+                            BereichID = 1,
+                            Bezeichnung = "Fitnessclubs",
+                            Ranking = 1
+                        },
+                        new
+                        {
+                            TaetigkeitID = 2,
+                            Aktiv = true,
+                            BereichID = 1,
+                            Bezeichnung = "Fitnessindustrie und -dienstleister",
+                            Ranking = 2
+                        },
+                        new
+                        {
+                            TaetigkeitID = 3,
+                            Aktiv = true,
+                            BereichID = 1,
+                            Bezeichnung = "Bäder und Thermen",
+                            Ranking = 3
+                        },
+                        new
+                        {
+                            TaetigkeitID = 4,
+                            Aktiv = true,
+                            BereichID = 1,
+                            Bezeichnung = "Wellness, Beauty und Spa",
+                            Ranking = 4
+                        });
+                });
+
+            modelBuilder.Entity("Azubi_Model.TaetigkeitDetails", b =>
+                {
+                    b.Property<int>("TaetigkeitDetId")
+                        .ValueGeneratedOnAdd()
+                        .UseIdentityColumn()
+                        .HasColumnType("int");
+
+                    b.Property<string>("Anmerkung")
+                        .HasMaxLength(500)
+                        .HasColumnType("nvarchar(500)");
+
+                    b.Property<int?>("GesuchId")
+                        .HasColumnType("int");
+
+                    b.Property<int?>("TaetigkeitId")
+                        .IsRequired()
+                        .HasColumnType("int");
+
+                    b.HasKey("TaetigkeitDetId")
+                        .HasName("PK_TaetigkeitDet");
+
+                    b.HasIndex("GesuchId");
+
+                    b.HasIndex("TaetigkeitId");
+
+                    b.ToTable("TaetigkeitDetails");
+                });
+
+            modelBuilder.Entity("Azubi_Model.Upload", b =>
+                {
+                    b.Property<int>("idUpload")
+                        .ValueGeneratedOnAdd()
+                        .UseIdentityColumn()
+                        .HasColumnType("int");
+
+                    b.Property<string>("Bemerkung")
+                        .HasColumnType("nvarchar(max)");
+
+                    b.Property<string>("ContentType")
+                        .HasMaxLength(200)
+                        .HasColumnType("nvarchar(200)");
+
+                    b.Property<DateTime>("Datum")
+                        .HasColumnType("datetime2");
+
+                    b.Property<string>("Filename")
+                        .HasMaxLength(500)
+                        .HasColumnType("nvarchar(500)");
+
+                    b.Property<bool>("Freigabe")
+                        .HasColumnType("bit");
+
+                    b.Property<int?>("IDUploadTyp")
+                        .IsRequired()
+                        .HasColumnType("int");
+
+                    b.Property<int>("JobgesuchID")
+                        .HasColumnType("int");
+
+                    b.Property<byte[]>("RawFile")
+                        .HasColumnType("image");
+
+                    b.Property<string>("Titel")
+                        .IsRequired()
+                        .HasMaxLength(500)
+                        .HasColumnType("nvarchar(500)");
+
+                    b.HasKey("idUpload");
+
+                    b.HasIndex("IDUploadTyp");
+
+                    b.HasIndex("JobgesuchID");
+
+                    b.ToTable("Upload");
+                });
+
+            modelBuilder.Entity("Azubi_Model.UploadTyp", b =>
+                {
+                    b.Property<int>("IDUploadTyp")
+                        .ValueGeneratedOnAdd()
+                        .UseIdentityColumn()
+                        .HasColumnType("int");
+
+                    b.Property<int?>("AnzahlPflicht")
+                        .HasColumnType("int");
+
+                    b.Property<string>("Beschreibung")
+                        .HasMaxLength(500)
+                        .IsUnicode(false)
+                        .HasColumnType("varchar(500)");
+
+                    b.Property<string>("Name")
+                        .HasMaxLength(300)
+                        .IsUnicode(false)
+                        .HasColumnType("varchar(300)");
+
+                    b.Property<bool?>("Pflichtfeld")
+                        .HasColumnType("bit");
+
+                    b.Property<bool?>("isArbeitgeber")
+                        .HasColumnType("bit");
+
+                    b.HasKey("IDUploadTyp");
+
+                    b.ToTable("UploadTyp");
+
+                    b.HasData(
+                        new
+                        {
+                            IDUploadTyp = 1,
+                            Name = "Lebenslauf"
+                        },
+                        new
+                        {
+                            IDUploadTyp = 2,
+                            Name = "Zeugnis"
+                        },
+                        new
+                        {
+                            IDUploadTyp = 3,
+                            Name = "Sonstiges"
+                        });
+                });
+
+            modelBuilder.Entity("Azubi_Model.AusbildungDetails", b =>
+                {
+                    b.HasOne("Azubi_Model.Ausbildungsart", "AusbArtNavigation")
+                        .WithMany("AusbildungDetails")
+                        .HasForeignKey("AusbArt")
+                        .HasConstraintName("FK_AusbildungDet_Ausbildungsart")
+                        .OnDelete(DeleteBehavior.Cascade)
+                        .IsRequired();
+
+                    b.HasOne("Azubi_Model.Azubis", "Gesuch")
+                        .WithMany("AusbildungDetails")
+                        .HasForeignKey("GesuchID")
+                        .HasConstraintName("AusbildungDet_FK00")
+                        .OnDelete(DeleteBehavior.Cascade);
+
+                    b.Navigation("AusbArtNavigation");
+
+                    b.Navigation("Gesuch");
+                });
+
+            modelBuilder.Entity("Azubi_Model.Azubis", b =>
+                {
+                    b.HasOne("Azubi_Model.Anrede", "AnredeNavigation")
+                        .WithMany("Azubis")
+                        .HasForeignKey("Anrede")
+                        .HasConstraintName("FK_Azubis_Anrede");
+
+                    b.HasOne("Azubi_Model.Land", "Land")
+                        .WithMany("Azubis")
+                        .HasForeignKey("LandID")
+                        .HasConstraintName("FK__Azubis__LandID");
+
+                    b.Navigation("AnredeNavigation");
+
+                    b.Navigation("Land");
+                });
+
+            modelBuilder.Entity("Azubi_Model.AzubisNotifications", b =>
+                {
+                    b.HasOne("Azubi_Model.Azubis", "Azubi")
+                        .WithMany("AzubisNotifications")
+                        .HasForeignKey("IdAzubi")
+                        .HasConstraintName("FK_AzubisNotifications_Azubis")
+                        .OnDelete(DeleteBehavior.Cascade)
+                        .IsRequired();
+
+                    b.HasOne("Azubi_Model.Notification", "NotificationNavigaton")
+                        .WithMany("AzubisNotifications")
+                        .HasForeignKey("IdNotification")
+                        .HasConstraintName("FK_AzubisNotifications_Notification")
+                        .OnDelete(DeleteBehavior.Cascade)
+                        .IsRequired();
+
+                    b.Navigation("Azubi");
+
+                    b.Navigation("NotificationNavigaton");
+                });
+
+            modelBuilder.Entity("Azubi_Model.AzubisNotizen", b =>
+                {
+                    b.HasOne("Azubi_Model.Azubis", "Azubis")
+                        .WithMany("AzubisNotizen")
+                        .HasForeignKey("AzubisID")
+                        .HasConstraintName("FK_AzubisNotizen_Azubis");
+
+                    b.Navigation("Azubis");
+                });
+
+            modelBuilder.Entity("Azubi_Model.BerufDet", b =>
+                {
+                    b.HasOne("Azubi_Model.Azubis", "Gesuch")
+                        .WithMany("BerufDet")
+                        .HasForeignKey("GesuchID")
+                        .HasConstraintName("BerufDet_FK00")
+                        .OnDelete(DeleteBehavior.Cascade);
+
+                    b.HasOne("Azubi_Model.Jobart", "JobartNavigation")
+                        .WithMany("BerufDet")
+                        .HasForeignKey("Jobart")
+                        .HasConstraintName("BerufDet_FK01")
+                        .OnDelete(DeleteBehavior.Cascade)
+                        .IsRequired();
+
+                    b.Navigation("Gesuch");
+
+                    b.Navigation("JobartNavigation");
+                });
+
+            modelBuilder.Entity("Azubi_Model.Bildungspartner_Azubis", b =>
+                {
+                    b.HasOne("Azubi_Model.Azubis", "Jobgesuch")
+                        .WithMany("Bildungspartner_Azubis")
+                        .HasForeignKey("JobgesuchID")
+                        .HasConstraintName("FK_Bildungspartner_Azubis_Azubis")
+                        .OnDelete(DeleteBehavior.Cascade)
+                        .IsRequired();
+
+                    b.Navigation("Jobgesuch");
+                });
+
+            modelBuilder.Entity("Azubi_Model.JobartDet", b =>
+                {
+                    b.HasOne("Azubi_Model.Azubis", "Gesuch")
+                        .WithMany("JobartDet")
+                        .HasForeignKey("GesuchID")
+                        .HasConstraintName("JobartDet_FK01")
+                        .OnDelete(DeleteBehavior.Cascade);
+
+                    b.HasOne("Azubi_Model.Jobart", "Jobart")
+                        .WithMany("JobartDet")
+                        .HasForeignKey("JobartID")
+                        .HasConstraintName("JobartDet_FK00");
+
+                    b.Navigation("Gesuch");
+
+                    b.Navigation("Jobart");
+                });
+
+            modelBuilder.Entity("Azubi_Model.JobbereichDetails", b =>
+                {
+                    b.HasOne("Azubi_Model.Jobbereich", "Bereich")
+                        .WithMany("JobbereichDetails")
+                        .HasForeignKey("BereichID")
+                        .HasConstraintName("FK_JobbereichDet_Jobbereich")
+                        .OnDelete(DeleteBehavior.Cascade);
+
+                    b.HasOne("Azubi_Model.Azubis", "Gesuch")
+                        .WithMany("JobbereichDetails")
+                        .HasForeignKey("GesuchID")
+                        .HasConstraintName("FK_JobbereichDet_Azubis")
+                        .OnDelete(DeleteBehavior.Cascade);
+
+                    b.Navigation("Bereich");
+
+                    b.Navigation("Gesuch");
+                });
+
+            modelBuilder.Entity("Azubi_Model.PLZGebietDet", b =>
+                {
+                    b.HasOne("Azubi_Model.Azubis", "Gesuch")
+                        .WithMany("PLZGebietDet")
+                        .HasForeignKey("GesuchID")
+                        .HasConstraintName("PLZGebietDet_FK00")
+                        .OnDelete(DeleteBehavior.Cascade);
+
+                    b.HasOne("Azubi_Model.PLZGebiet", "PLZGebiet")
+                        .WithMany("PLZGebietDet")
+                        .HasForeignKey("PLZGebietID")
+                        .HasConstraintName("PLZGebietDet_FK01")
+                        .OnDelete(DeleteBehavior.Cascade)
+                        .IsRequired();
+
+                    b.Navigation("Gesuch");
+
+                    b.Navigation("PLZGebiet");
+                });
+
+            modelBuilder.Entity("Azubi_Model.Taetigkeit", b =>
+                {
+                    b.HasOne("Azubi_Model.Jobbereich", "Bereich")
+                        .WithMany("Taetigkeit")
+                        .HasForeignKey("BereichID")
+                        .HasConstraintName("FK_Taetigkeit_Jobbereich");
+
+                    b.Navigation("Bereich");
+                });
+
+            modelBuilder.Entity("Azubi_Model.TaetigkeitDetails", b =>
+                {
+                    b.HasOne("Azubi_Model.Azubis", "Gesuch")
+                        .WithMany("TaetigkeitDetails")
+                        .HasForeignKey("GesuchId")
+                        .HasConstraintName("FK_TaetigkeitDet_Azubis");
+
+                    b.HasOne("Azubi_Model.Taetigkeit", "Taetigkeit")
+                        .WithMany("TaetigkeitDetails")
+                        .HasForeignKey("TaetigkeitId")
+                        .HasConstraintName("FK_TaetigkeitDet_Taetigkeit")
+                        .OnDelete(DeleteBehavior.Cascade)
+                        .IsRequired();
+
+                    b.Navigation("Gesuch");
+
+                    b.Navigation("Taetigkeit");
+                });
+
+            modelBuilder.Entity("Azubi_Model.Upload", b =>
+                {
+                    b.HasOne("Azubi_Model.UploadTyp", "IDUploadTypNavigation")
+                        .WithMany("Upload")
+                        .HasForeignKey("IDUploadTyp")
+                        .HasConstraintName("FK_Upload_UploadTyp")
+                        .IsRequired();
+
+                    b.HasOne("Azubi_Model.Azubis", "Jobgesuch")
+                        .WithMany("Upload")
+                        .HasForeignKey("JobgesuchID")
+                        .HasConstraintName("FK_Upload_Azubis")
+                        .OnDelete(DeleteBehavior.Cascade)
+                        .IsRequired();
+
+                    b.Navigation("IDUploadTypNavigation");
+
+                    b.Navigation("Jobgesuch");
+                });
+
+            modelBuilder.Entity("Azubi_Model.Anrede", b =>
+                {
+                    b.Navigation("Azubis");
+                });
+
+            modelBuilder.Entity("Azubi_Model.Ausbildungsart", b =>
+                {
+                    b.Navigation("AusbildungDetails");
+                });
+
+            modelBuilder.Entity("Azubi_Model.Azubis", b =>
+                {
+                    b.Navigation("AusbildungDetails");
+
+                    b.Navigation("AzubisNotifications");
+
+                    b.Navigation("AzubisNotizen");
+
+                    b.Navigation("BerufDet");
+
+                    b.Navigation("Bildungspartner_Azubis");
+
+                    b.Navigation("JobartDet");
+
+                    b.Navigation("JobbereichDetails");
+
+                    b.Navigation("PLZGebietDet");
+
+                    b.Navigation("TaetigkeitDetails");
+
+                    b.Navigation("Upload");
+                });
+
+            modelBuilder.Entity("Azubi_Model.Jobart", b =>
+                {
+                    b.Navigation("BerufDet");
+
+                    b.Navigation("JobartDet");
+                });
+
+            modelBuilder.Entity("Azubi_Model.Jobbereich", b =>
+                {
+                    b.Navigation("JobbereichDetails");
+
+                    b.Navigation("Taetigkeit");
+                });
+
+            modelBuilder.Entity("Azubi_Model.Land", b =>
+                {
+                    b.Navigation("Azubis");
+                });
+
+            modelBuilder.Entity("Azubi_Model.Notification", b =>
+                {
+                    b.Navigation("AzubisNotifications");
+                });
+
+            modelBuilder.Entity("Azubi_Model.PLZGebiet", b =>
+                {
+                    b.Navigation("PLZGebietDet");
+                });
+
+            modelBuilder.Entity("Azubi_Model.Taetigkeit", b =>
+                {
+                    b.Navigation("TaetigkeitDetails");
+                });
+
+            modelBuilder.Entity("Azubi_Model.UploadTyp", b =>
+                {
+                    b.Navigation("Upload");
+                });
+#pragma warning restore 612, 618
+        }
+    }
+}

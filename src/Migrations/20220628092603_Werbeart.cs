@@ -1,0 +1,40 @@
+using Microsoft.EntityFrameworkCore.Migrations;
+
+#nullable disable
+
+#pragma warning disable CA1814 // Prefer jagged arrays over multidimensional
+
+namespace Azubi_Model.Migrations
+{
+    /// <inheritdoc />
+    public partial class Werbeart : Migration
+    {
+        /// <inheritdoc />
+        protected override void Up(MigrationBuilder migrationBuilder)
+        {
+            migrationBuilder.AddColumn<bool>(
+                name: "IsAktiv",
+                table: "Werbeart",
+                type: "bit",
+                nullable: true);
+
+            migrationBuilder.AddColumn<int>(
+                name: "Rank",
+                table: "Werbeart",
+                type: "int",
+                nullable: true);
+        }
+
+        /// <inheritdoc />
+        protected override void Down(MigrationBuilder migrationBuilder)
+        {
+            migrationBuilder.DropColumn(
+                name: "IsAktiv",
+                table: "Werbeart");
+
+            migrationBuilder.DropColumn(
+                name: "Rank",
+                table: "Werbeart");
+        }
+    }
+}
