@@ -1,4 +1,4 @@
-using Azubi_Model.Context;
+using Azubi_Model;
 using Microsoft.EntityFrameworkCore.Infrastructure;
 using Microsoft.EntityFrameworkCore.Migrations;
 
@@ -6,8 +6,6 @@ using Microsoft.EntityFrameworkCore.Migrations;
 
 namespace Azubi_Model.Migrations
 {
-    [DbContext(typeof(AzubisContext))]
-    [Migration("20201015104525_Initial")]
     public partial class Initial : Microsoft.EntityFrameworkCore.Migrations.Migration
     {
         protected override void Down(Microsoft.EntityFrameworkCore.Migrations.MigrationBuilder migrationBuilder)
