@@ -23,11 +23,21 @@ namespace Azubi_Model.Migrations
                 table: "Werbeart",
                 type: "int",
                 nullable: true);
+
+            migrationBuilder.InsertData(
+                table: "Standort",
+                columns: new[] { "StandortID", "StandortName" },
+                values: new object[] { 4, "Hamburg" });
         }
 
         /// <inheritdoc />
         protected override void Down(MigrationBuilder migrationBuilder)
         {
+            migrationBuilder.DeleteData(
+                table: "Standort",
+                keyColumn: "StandortID",
+                keyValue: 4);
+
             migrationBuilder.DropColumn(
                 name: "IsAktiv",
                 table: "Werbeart");

@@ -24,6 +24,7 @@ public class MigrationTests
         {
             Assert.Contains($"CREATE TABLE [{table}]", script);
         }
+        Assert.Matches(@"INSERT INTO \[Standort\] \(\[StandortID\], \[StandortName\]\)\s+VALUES \(4, N'Hamburg'\)", script);
         Assert.Contains("ALTER TABLE [Azubis] ADD [TopBewerbung] bit NULL;", script);
         Assert.Contains("ALTER TABLE [Azubis] ADD [GuteBewerbung] bit NULL;", script);
         Assert.False(context.Database.HasPendingModelChanges());
