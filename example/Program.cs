@@ -6,10 +6,11 @@ using Microsoft.EntityFrameworkCore.Infrastructure;
 using Microsoft.EntityFrameworkCore.Migrations;
 
 // 1. Unconfigured options fall back to SQL Server; generating the script opens no connection.
+var scriptFile = args.Length > 0 ? args[0] : "azubis.sql";
 using (var sqlServer = new AzubisContext(new DbContextOptions<AzubisContext>()))
 {
-    File.WriteAllText(args[0], sqlServer.GetService<IMigrator>().GenerateScript());
-    Console.WriteLine($"SQL Server script of {sqlServer.Database.GetMigrations().Count()} migrations written to {args[0]}");
+    File.WriteAllText(scriptFile, sqlServer.GetService<IMigrator>().GenerateScript());
+    Console.WriteLine($"SQL Server script of {sqlServer.Database.GetMigrations().Count()} migrations written to {scriptFile}");
 }
 
 // 2. Store one applicant with a few details, then read it back through a new context.

@@ -19,7 +19,7 @@ public partial class Notification
     [InverseProperty("Notification")]
     public string QueryString { get; set; }
 
-    public virtual ICollection<AzubisNotifications> AzubisNotifications { get; set; }
+    public virtual ICollection<AzubisNotifications> AzubisNotifications { get; set; } = new HashSet<AzubisNotifications>();
 
     public bool Aktiv { get; set; } = false;
 

@@ -191,7 +191,7 @@ public class Azubis
     public virtual ICollection<JobbereichDetails> JobbereichDetails { get; set; } = new HashSet<JobbereichDetails>();
 
     [InverseProperty("Azubi")]
-    public virtual ICollection<AzubisNotifications> AzubisNotifications { get; set; }
+    public virtual ICollection<AzubisNotifications> AzubisNotifications { get; set; } = new HashSet<AzubisNotifications>();
 
     [InverseProperty("Gesuch")]
     [ValidateComplexType]

@@ -36,6 +36,7 @@ public class ApplicantTests
         azubi.PLZGebietDet.Add(new PLZGebietDet { PLZGebietID = 2, PLZ = "10115" });
         azubi.AzubisNotizen.Add(new AzubisNotizen { Nachricht = "Erstgespräch", EintragsDatum = new DateTime(2025, 3, 1) });
         azubi.AzubisNotizen.Add(new AzubisNotizen { Nachricht = "Zusage", EintragsDatum = new DateTime(2025, 4, 1) });
+        azubi.AzubisNotifications.Add(new AzubisNotifications { IdNotification = 1, Datum = new DateTime(2025, 4, 2) });
         context.Azubis.Add(azubi);
         context.SaveChanges();
         return azubi.GesuchID;
@@ -48,7 +49,8 @@ public class ApplicantTests
         .Include(a => a.AusbildungDetails).ThenInclude(d => d.AusbArtNavigation)
         .Include(a => a.TaetigkeitDetails).ThenInclude(d => d.Taetigkeit)
         .Include(a => a.PLZGebietDet).ThenInclude(d => d.PLZGebiet)
-        .Include(a => a.AzubisNotizen);
+        .Include(a => a.AzubisNotizen)
+        .Include(a => a.AzubisNotifications).ThenInclude(n => n.NotificationNavigaton);
 
     [Fact]
     public void StoredApplicantIsReadBackWithDetailsAndSeededLookups()
@@ -66,6 +68,7 @@ public class ApplicantTests
         Assert.Equal("Bäder und Thermen", Assert.Single(azubi.TaetigkeitDetails).Taetigkeit.Bezeichnung);
         Assert.Equal("1", Assert.Single(azubi.PLZGebietDet).PLZGebiet.PLZGebiet1);
         Assert.Equal(2, azubi.AzubisNotizen.Count);
+        Assert.Equal("Freigabe Azubi", Assert.Single(azubi.AzubisNotifications).NotificationNavigaton.Name);
     }
 
     [Fact]
@@ -84,6 +87,7 @@ public class ApplicantTests
         Assert.Empty(check.AusbildungDetails);
         Assert.Empty(check.TaetigkeitDetails);
         Assert.Empty(check.PLZGebietDet);
+        Assert.Empty(check.AzubisNotifications);
         Assert.Equal(4, check.Standort.Count());
     }
 
