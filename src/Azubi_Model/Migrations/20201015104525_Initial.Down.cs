@@ -1,14 +1,12 @@
-using Azubi_Model;
-using Microsoft.EntityFrameworkCore.Infrastructure;
 using Microsoft.EntityFrameworkCore.Migrations;
 
 #nullable disable
 
 namespace Azubi_Model.Migrations
 {
-    public partial class Initial : Microsoft.EntityFrameworkCore.Migrations.Migration
+    public partial class Initial : Migration
     {
-        protected override void Down(Microsoft.EntityFrameworkCore.Migrations.MigrationBuilder migrationBuilder)
+        protected override void Down(MigrationBuilder migrationBuilder)
         {
             migrationBuilder.DropTable(
                 name: "AusbildungDetails");
