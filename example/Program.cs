@@ -5,7 +5,7 @@ using Microsoft.EntityFrameworkCore;
 using Microsoft.EntityFrameworkCore.Infrastructure;
 using Microsoft.EntityFrameworkCore.Migrations;
 
-// 1. Unconfigured options fall back to SQL Server; generating the script opens no connection.
+// Unconfigured options fall back to SQL Server; generating the script opens no connection.
 var scriptFile = args.Length > 0 ? args[0] : "azubis.sql";
 using (var sqlServer = new AzubisContext(new DbContextOptions<AzubisContext>()))
 {
@@ -13,7 +13,7 @@ using (var sqlServer = new AzubisContext(new DbContextOptions<AzubisContext>()))
     Console.WriteLine($"SQL Server script of {sqlServer.Database.GetMigrations().Count()} migrations written to {scriptFile}");
 }
 
-// 2. Store one applicant with a few details, then read it back through a new context.
+// Store one applicant with a few details, then read it back through a new context.
 var options = new DbContextOptionsBuilder<AzubisContext>().UseInMemoryDatabase("AZUBIS").Options;
 using (var context = new AzubisContext(options))
 {
